@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace HierarchicalGrouping_InModel
+{
+    public partial class App : Application
+    {
+    }
+}
